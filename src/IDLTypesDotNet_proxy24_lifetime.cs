@@ -8,6 +8,11 @@ public partial class SCA_PersistenceFW_CAEData_IPart_DotNet_Proxy
         m_inf = inf;
     }
 
+    ~SCA_PersistenceFW_CAEData_IPart_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
     void DisposeManagedResources()
     {
         m_env = null;
@@ -28,6 +33,11 @@ public partial class SCA_PersistenceFW_CAEData_IBodyInstance_DotNet_Proxy
     {
         m_env = env;
         m_inf = inf;
+    }
+
+    ~SCA_PersistenceFW_CAEData_IBodyInstance_DotNet_Proxy()
+    {
+        Dispose(false);
     }
 
     void DisposeManagedResources()
@@ -52,6 +62,11 @@ public partial class SCA_PersistenceFW_CAEData_IPartRep_DotNet_Proxy
         m_inf = inf;
     }
 
+    ~SCA_PersistenceFW_CAEData_IPartRep_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
     void DisposeManagedResources()
     {
         m_env = null;
@@ -72,6 +87,11 @@ public partial class SCA_PersistenceFW_CAEData_IFEPartRep_DotNet_Proxy
     {
         m_env = env;
         m_inf = inf;
+    }
+
+    ~SCA_PersistenceFW_CAEData_IFEPartRep_DotNet_Proxy()
+    {
+        Dispose(false);
     }
 
     void DisposeManagedResources()
@@ -96,6 +116,11 @@ public partial class SCA_PersistenceFW_CAEData_IGenericPartRep_DotNet_Proxy
         m_inf = inf;
     }
 
+    ~SCA_PersistenceFW_CAEData_IGenericPartRep_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
     void DisposeManagedResources()
     {
         m_env = null;
@@ -118,6 +143,11 @@ public partial class SCA_PersistenceFW_CAEData_IGeomBody_DotNet_Proxy
         m_inf = inf;
     }
 
+    ~SCA_PersistenceFW_CAEData_IGeomBody_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
     void DisposeManagedResources()
     {
         m_env = null;
@@ -138,6 +168,11 @@ public partial class SCA_PersistenceFW_CAEData_IGeometry_DotNet_Proxy
     {
         m_env = env;
         m_inf = inf;
+    }
+
+    ~SCA_PersistenceFW_CAEData_IGeometry_DotNet_Proxy()
+    {
+        Dispose(false);
     }
 
     void DisposeManagedResources()

@@ -36,6 +36,12 @@ public class ProxyLifetimeTests
         ((IDisposable)part).Dispose();
     }
 
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    static unsafe void MakeAndDrop(List<bool> calls, SCA_PersistenceFW_CAEData_IPartSCABin* inf)
+    {
+        new RecordingPartProxy(calls, inf);
+    }
+
     static void CollectAll()
     {
         GC.Collect();
@@ -50,5 +56,15 @@ public class ProxyLifetimeTests
         UseAndDispose(calls, &native);
         CollectAll();
         Assert.Equal(new[] { true }, calls);
+    }
+
+    [Fact]
+    public unsafe void UndisposedProxyIsFinalizedThroughNativeCleanup()
+    {
+        var calls = new List<bool>();
+        var native = new SCA_PersistenceFW_CAEData_IPartSCABin();
+        MakeAndDrop(calls, &native);
+        CollectAll();
+        Assert.Equal(new[] { false }, calls);
     }
 }
