@@ -31,11 +31,11 @@ public partial class SCA_PersistenceFW_CAEData_IPart_DotNet_Proxy : SCAIDotNetSu
     /// code, so the finally block below still runs if native cleanup faults.
     /// </summary>
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
         // True comes from Dispose(). False is the finalization path, and only that path releases
         // native resources.
-        if (A_0)
+        if (disposing)
         {
             DisposeManagedResources();
         }
@@ -91,9 +91,9 @@ public partial class SCA_PersistenceFW_CAEData_IBodyInstance_DotNet_Proxy : SCAI
     /// finalizer still runs if native cleanup throws.
     /// </summary>
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
-        if (A_0)
+        if (disposing)
         {
             DisposeManagedResources();
         }
@@ -144,9 +144,9 @@ public partial class SCA_PersistenceFW_CAEData_IPartRep_DotNet_Proxy : SCAIDotNe
     /// guarded by finally.
     /// </summary>
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
-        if (A_0)
+        if (disposing)
         {
             DisposeManagedResources();
         }
@@ -197,9 +197,9 @@ public partial class SCA_PersistenceFW_CAEData_IFEPartRep_DotNet_Proxy : SCAIDot
     /// guarded by finally.
     /// </summary>
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
-        if (A_0)
+        if (disposing)
         {
             DisposeManagedResources();
         }
@@ -250,9 +250,9 @@ public partial class SCA_PersistenceFW_CAEData_IGenericPartRep_DotNet_Proxy : SC
     /// guarded by finally.
     /// </summary>
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
-        if (A_0)
+        if (disposing)
         {
             DisposeManagedResources();
         }
@@ -303,9 +303,9 @@ public partial class SCA_PersistenceFW_CAEData_IGeomBody_DotNet_Proxy : SCAIDotN
     /// guarded by finally.
     /// </summary>
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
-        if (A_0)
+        if (disposing)
         {
             DisposeManagedResources();
         }
@@ -356,9 +356,9 @@ public partial class SCA_PersistenceFW_CAEData_IGeometry_DotNet_Proxy : SCAIDotN
     /// guarded by finally.
     /// </summary>
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
-        if (A_0)
+        if (disposing)
         {
             DisposeManagedResources();
         }

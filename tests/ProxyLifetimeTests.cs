@@ -20,10 +20,10 @@ public class ProxyLifetimeTests
             m_calls = calls;
         }
 
-        protected override void Dispose(bool A_0)
+        protected override void Dispose(bool disposing)
         {
-            m_calls.Add(A_0);
-            base.Dispose(A_0);
+            m_calls.Add(disposing);
+            base.Dispose(disposing);
         }
     }
 
