@@ -13,14 +13,14 @@ public partial class SCA_PersistenceFW_CAEData_IPart_DotNet_Proxy : SCAIDotNetSu
     unsafe SCA_PersistenceFW_CAEData_IPartSCABin* m_inf;
     
     /// <summary>
-    /// Empty as proxies do not ownReferenceCount the underlying object.
+    /// Empty as proxies do not hold a reference count on the underlying object.
     /// </summary>
     public virtual void addReference()
     {
     }
 
     /// <summary>
-    /// Empty as proxies do not ownReferenceCount the underlying object.
+    /// Empty as proxies do not hold a reference count on the underlying object.
     /// </summary>
     public virtual void releaseReference()
     {
@@ -73,14 +73,14 @@ public partial class SCA_PersistenceFW_CAEData_IBodyInstance_DotNet_Proxy : SCAI
     unsafe SCA_PersistenceFW_CAEData_IBodyInstanceSCABin* m_inf;
     
     /// <summary>
-    /// Empty as proxies do not ownReferenceCount the underlying object.
+    /// Empty as proxies do not hold a reference count on the underlying object.
     /// </summary>
     public virtual void addReference()
     {
     }
 
     /// <summary>
-    /// Empty as proxies do not ownReferenceCount the underlying object.
+    /// Empty as proxies do not hold a reference count on the underlying object.
     /// </summary>
     public virtual void releaseReference()
     {
@@ -126,14 +126,14 @@ public partial class SCA_PersistenceFW_CAEData_IPartRep_DotNet_Proxy : SCAIDotNe
     unsafe SCA_PersistenceFW_CAEData_IPartRepSCABin* m_inf;
     
     /// <summary>
-    /// Empty as proxies do not ownReferenceCount the underlying object.
+    /// Empty as proxies do not hold a reference count on the underlying object.
     /// </summary>
     public virtual void addReference()
     {
     }
 
     /// <summary>
-    /// Empty as proxies do not ownReferenceCount the underlying object.
+    /// Empty as proxies do not hold a reference count on the underlying object.
     /// </summary>
     public virtual void releaseReference()
     {
@@ -179,14 +179,14 @@ public partial class SCA_PersistenceFW_CAEData_IFEPartRep_DotNet_Proxy : SCAIDot
     unsafe SCA_PersistenceFW_CAEData_IFEPartRepSCABin* m_inf;
     
     /// <summary>
-    /// Empty as proxies do not ownReferenceCount the underlying object.
+    /// Empty as proxies do not hold a reference count on the underlying object.
     /// </summary>
     public virtual void addReference()
     {
     }
 
     /// <summary>
-    /// Empty as proxies do not ownReferenceCount the underlying object.
+    /// Empty as proxies do not hold a reference count on the underlying object.
     /// </summary>
     public virtual void releaseReference()
     {
@@ -232,14 +232,14 @@ public partial class SCA_PersistenceFW_CAEData_IGenericPartRep_DotNet_Proxy : SC
     unsafe SCA_PersistenceFW_CAEData_IGenericPartRepSCABin* m_inf;
     
     /// <summary>
-    /// Empty as proxies do not ownReferenceCount the underlying object.
+    /// Empty as proxies do not hold a reference count on the underlying object.
     /// </summary>
     public virtual void addReference()
     {
     }
 
     /// <summary>
-    /// Empty as proxies do not ownReferenceCount the underlying object.
+    /// Empty as proxies do not hold a reference count on the underlying object.
     /// </summary>
     public virtual void releaseReference()
     {
@@ -285,14 +285,14 @@ public partial class SCA_PersistenceFW_CAEData_IGeomBody_DotNet_Proxy : SCAIDotN
     unsafe SCA_PersistenceFW_CAEData_IGeomBodySCABin* m_inf;
     
     /// <summary>
-    /// Empty as proxies do not ownReferenceCount the underlying object.
+    /// Empty as proxies do not hold a reference count on the underlying object.
     /// </summary>
     public virtual void addReference()
     {
     }
 
     /// <summary>
-    /// Empty as proxies do not ownReferenceCount the underlying object.
+    /// Empty as proxies do not hold a reference count on the underlying object.
     /// </summary>
     public virtual void releaseReference()
     {
@@ -338,14 +338,14 @@ public partial class SCA_PersistenceFW_CAEData_IGeometry_DotNet_Proxy : SCAIDotN
     unsafe SCA_PersistenceFW_CAEData_IGeometrySCABin* m_inf;
     
     /// <summary>
-    /// Empty as proxies do not ownReferenceCount the underlying object.
+    /// Empty as proxies do not hold a reference count on the underlying object.
     /// </summary>
     public virtual void addReference()
     {
     }
 
     /// <summary>
-    /// Empty as proxies do not ownReferenceCount the underlying object.
+    /// Empty as proxies do not hold a reference count on the underlying object.
     /// </summary>
     public virtual void releaseReference()
     {
